@@ -154,6 +154,13 @@ namespace QUA_2475_designtest
 		public bool[] TestResult = new bool[NrOfTests];     // Testresult for each Test on both boards
         //----------------------------------------------------------	
 		
+		// start of the application
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new mainWindow());
+		}
+		
 		/// <summary>
 		/// constructors, initializers...
 		/// </summary>
@@ -1471,7 +1478,7 @@ namespace QUA_2475_designtest
 		public void initialise()
 		{
 			
-			com1.PortName = "COM1";
+			com1.PortName = System.Environment.GetEnvironmentVariable("QUA_2475_PORT") ?? "COM1";
 			com1.Open();				// Open Port
 			com1.BaudRate = 115200; // Set Port Baudrate to 115200
 			

@@ -1,0 +1,97 @@
+// One test per job of ../shared/JOBS.md, through the shown window and the board stand-in.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace QUA_2475_designtest.Tests
+{
+	using System.Threading;
+	using System.Windows.Forms;
+	using Xunit;
+
+	public class JobTests
+	{
+		[Fact]
+		public void Start_OpensThePortAndShowsWhatTheBoardSends()
+		{
+			using (var board = new BoardWindow())
+			{
+				Assert.Equal("Design test application for QUA_2475", board.Window.Text);
+				board.BoardSends("QUA_2475 boot done");
+				Assert.True(board.OutputShows("QUA_2475 boot done" + System.Environment.NewLine));
+			}
+		}
+
+		[Fact]
+		public void BoardConsole_SendsWithButtonAndEnter()
+		{
+			using (var board = new BoardWindow())
+			{
+				board.Click("B_master_send");	// empty input: only the prompt comes back
+				Assert.True(board.OutputShows("QUA_2475> "));
+
+				board.Get<TextBox>("T_MasterInput").Text = "version";
+				board.Click("B_master_send");
+				Assert.Equal("", board.Text("T_MasterInput"));
+				Assert.True(board.OutputShows("version" + System.Environment.NewLine));
+
+				var input = board.Get<TextBox>("T_MasterInput").PointToScreen(new System.Drawing.Point(5, 5));
+				System.Diagnostics.Process.Start("xdotool", "mousemove " + input.X + " " + input.Y + " click 1 type help").WaitForExit();
+				Assert.True(BoardWindow.WaitFor(() => board.Text("T_MasterInput") == "help", 5));
+				System.Diagnostics.Process.Start("xdotool", "key Return").WaitForExit();
+				Assert.True(board.OutputShows("help" + System.Environment.NewLine));
+				Assert.Equal("", board.Text("T_MasterInput"));
+			}
+		}
+
+		[Fact]
+		public void SingleTest_ShowsPassedFailedTimeoutAndIgnoresClicksWhileActive()
+		{
+			using (var board = new BoardWindow("--fail eeprom"))
+			{
+				board.Click("B_test_MB_LED");
+				board.Click("B_test_MB_EEPROM");	// ignored: LED is active
+				Assert.Equal("Active", board.Text("T_test_MB_LED"));
+				Assert.Equal(System.Drawing.Color.Yellow, board.Get<TextBox>("T_test_MB_LED").BackColor);
+				Assert.True(board.BoxShows("T_test_MB_LED", "Passed"));
+				Assert.Equal(System.Drawing.Color.Green, board.Get<TextBox>("T_test_MB_LED").BackColor);
+				Assert.Equal("untested", board.Text("T_test_MB_EEPROM"));
+				Assert.DoesNotContain("eeprom 2", board.Text("T_MasterOutput"));
+
+				board.Click("B_test_MB_EEPROM");
+				Assert.True(board.BoxShows("T_test_MB_EEPROM", "Failed"));
+				Assert.Equal(System.Drawing.Color.Red, board.Get<TextBox>("T_test_MB_EEPROM").BackColor);
+
+				board.Click("B_test_CAN");	// the board has no routine for CAN
+				Assert.True(board.BoxShows("T_test_CAN", "Timeout", 25));
+				Assert.Equal(System.Drawing.Color.DarkOrange, board.Get<TextBox>("T_test_CAN").BackColor);
+			}
+		}
+
+		[Fact]
+		public void Clear_ResetsTheBoxesButNotWhileATestIsActive()
+		{
+			using (var board = new BoardWindow())
+			{
+				board.Click("B_test_MB_LED");
+				board.Click("B_test_clear");	// ignored: LED is active
+				Assert.Equal("Active", board.Text("T_test_MB_LED"));
+				Assert.True(board.BoxShows("T_test_MB_LED", "Passed"));
+
+				board.Click("B_test_clear");
+				Assert.Equal("untested", board.Text("T_test_MB_LED"));
+				Assert.Equal(System.Drawing.Color.White, board.Get<TextBox>("T_test_MB_LED").BackColor);
+			}
+		}
+
+		[Fact]
+		public void Exit_StopsTheReceiveThreadAndClosesTheWindow()
+		{
+			using (var board = new BoardWindow())
+			{
+				var receiver = (Thread)typeof(mainWindow).GetField("com1GetMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(board.Window);
+				board.Click("exit");
+				Assert.True(board.Window.IsDisposed);
+				Assert.True(receiver.Join(2000));
+			}
+		}
+	}
+}
