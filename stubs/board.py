@@ -4,7 +4,8 @@
 Plays the console on a pseudo-terminal whose slave is linked at PORT (give that path to the
 program as QUA_2475_PORT). Each command, ended by "\\r", is echoed; "ledtest 2", "eeprom 2" and
 "dio 2" are answered "<name> test: \\tPASSED", or "<name> test: \\t FAILED" when named with --fail;
-an empty or unknown command gets only the prompt. Lines typed on stdin are sent as board output.
+an empty or unknown command gets only the prompt. Lines typed on stdin are sent as board output,
+but for "--fail NAME", which makes that test fail from then on.
 """
 import argparse
 import os
@@ -33,7 +34,9 @@ while True:
     for source in select.select(inputs, [], [])[0]:
         if source is sys.stdin:
             text = sys.stdin.readline()
-            if text:
+            if text.startswith("--fail "):
+                options.fail.append(text.split()[1])
+            elif text:
                 os.write(master, (text.rstrip("\n") + "\n\r").encode())
             else:
                 inputs.remove(sys.stdin)

@@ -43,6 +43,13 @@ namespace QUA_2475_designtest.Tests
 			Get<System.Windows.Forms.Button>(name).PerformClick();
 		}
 
+		// ticks the check boxes of these test rows
+		public void Tick(params string[] names)
+		{
+			foreach (string name in names)
+				Get<System.Windows.Forms.CheckBox>(name).Checked = true;
+		}
+
 		// a line that the board sends to the program
 		public void BoardSends(string line)
 		{

@@ -83,6 +83,72 @@ namespace QUA_2475_designtest.Tests
 		}
 
 		[Fact]
+		public void TestAll_RunsTheTickedTestsAndCountsTheBoard()
+		{
+			using (var board = new BoardWindow())
+			{
+				board.Click("B_test_TESTALL");	// nothing ticked: nothing runs, nothing is counted
+				Assert.Equal("0", board.Text("L_stats_numbertotal"));
+
+				board.Tick("C_test_MB_LED", "C_test_MB_EEPROM", "C_test_MB_DIO");
+				board.Click("B_test_TESTALL");
+				Assert.True(board.BoxShows("L_stats_numbertotal", "1"));
+				Assert.Equal("1", board.Text("L_stats_numberpassed"));
+				Assert.Equal("0", board.Text("L_stats_numberfailed"));
+				foreach (string box in new[] { "T_test_MB_LED", "T_test_MB_EEPROM", "T_test_MB_DIO" })
+					Assert.Equal("Passed", board.Text(box));
+				Assert.Equal("untested", board.Text("T_test_CAN"));
+				var progress = board.Get<ProgressBar>("progressBar1");
+				Assert.Equal(progress.Maximum, progress.Value);
+
+				board.BoardSends("--fail eeprom");
+				BoardWindow.WaitFor(() => false, 0.5);
+				board.Click("B_test_TESTALL");
+				Assert.True(board.BoxShows("L_stats_numbertotal", "2"));
+				Assert.Equal("1", board.Text("L_stats_numberfailed"));
+				Assert.Equal("1", board.Text("L_stats_numberpassed"));
+				Assert.Equal("Failed", board.Text("T_test_MB_EEPROM"));
+				Assert.Equal("Passed", board.Text("T_test_MB_DIO"));
+			}
+		}
+
+		[Fact]
+		public void Stop_EndsTheRunAfterTheRunningTestAndCountsNothing()
+		{
+			using (var board = new BoardWindow())
+			{
+				board.Tick("C_test_MB_LED", "C_test_MB_EEPROM");
+				board.Click("B_test_TESTALL");
+				board.Click("B_test_STOP");
+				Assert.True(board.BoxShows("T_test_MB_LED", "Passed"));
+				BoardWindow.WaitFor(() => false, 0.5);
+				Assert.Equal("untested", board.Text("T_test_MB_EEPROM"));
+				Assert.Equal("0", board.Text("L_stats_numbertotal"));
+			}
+		}
+
+		[Fact]
+		public void ResetTestCounter_StartsTheStatisticsAgain()
+		{
+			using (var board = new BoardWindow())
+			{
+				board.Tick("C_test_MB_LED");
+				board.Click("B_test_TESTALL");
+				Assert.True(board.BoxShows("L_stats_numberpassed", "1"));
+
+				board.Get<TabControl>("tabControl1").SelectedIndex = 1;	// "Test Configuration"
+				board.Click("B_conf_resettotal");
+				Assert.Equal("0", board.Text("L_stats_numbertotal"));
+				Assert.Equal("0", board.Text("L_stats_numberpassed"));
+
+				board.Get<TabControl>("tabControl1").SelectedIndex = 0;
+				board.Click("B_test_TESTALL");
+				Assert.True(board.BoxShows("L_stats_numbertotal", "1"));
+				Assert.Equal("1", board.Text("L_stats_numberpassed"));
+			}
+		}
+
+		[Fact]
 		public void Exit_StopsTheReceiveThreadAndClosesTheWindow()
 		{
 			using (var board = new BoardWindow())

@@ -149,6 +149,7 @@ namespace QUA_2475_designtest
 		}
 		
 		public System.Windows.Forms.TextBox[] TestTextBoxes = new System.Windows.Forms.TextBox[NrOfTests]; // TextBox for Infodisplay for Test activity
+		public System.Windows.Forms.CheckBox[] TestCheckBoxes = new System.Windows.Forms.CheckBox[NrOfTests]; // CheckBox to select the Test for the automatic test
 		public string[] TestCallCommands = new string[NrOfTests];    // Commands send to slave, to call subroutine
 		public string[] Testfiles = new string[NrOfTests];
 		public bool[] TestResult = new bool[NrOfTests];     // Testresult for each Test on both boards
@@ -454,6 +455,7 @@ namespace QUA_2475_designtest
             this.B_test_STOP.TabIndex = 62;
             this.B_test_STOP.Text = "STOP";
             this.B_test_STOP.UseVisualStyleBackColor = true;
+            this.B_test_STOP.Click += new System.EventHandler(this.B_test_STOP_Click);
             // 
             // progressBar1
             // 
@@ -471,6 +473,7 @@ namespace QUA_2475_designtest
             this.B_test_TESTALL.TabIndex = 60;
             this.B_test_TESTALL.Text = "TEST ALL";
             this.B_test_TESTALL.UseVisualStyleBackColor = true;
+            this.B_test_TESTALL.Click += new System.EventHandler(this.B_test_TESTALL_Click);
             // 
             // L_test_EB_RLY
             // 
@@ -1220,6 +1223,7 @@ namespace QUA_2475_designtest
             this.B_conf_resettotal.TabIndex = 0;
             this.B_conf_resettotal.Text = "Reset Test counter";
             this.B_conf_resettotal.UseVisualStyleBackColor = true;
+            this.B_conf_resettotal.Click += new System.EventHandler(this.B_conf_resettotal_Click);
             // 
             // L_conf_MBEB
             // 
@@ -1314,6 +1318,7 @@ namespace QUA_2475_designtest
 			TestTextBoxes[(int)TestID].BackColor = Color.Green;
 			if(activeAutomatictest)
 			{
+				NextAutomaticTest();
 			}
 		}
 		private void TestIsFailed(uint TestID)
@@ -1324,6 +1329,7 @@ namespace QUA_2475_designtest
 			TestTextBoxes[(int)TestID].BackColor = Color.Red;
 			if(activeAutomatictest)
 			{
+				NextAutomaticTest();
 			}
 		}
 		private void TestIsUnavailable(uint TestID)
@@ -1334,6 +1340,7 @@ namespace QUA_2475_designtest
 			TestTextBoxes[(int)TestID].BackColor = Color.CornflowerBlue;
 			if(activeAutomatictest)
 			{
+				NextAutomaticTest();
 			}
 		}
 		private void TestIsTimeout(uint TestID)
@@ -1352,6 +1359,7 @@ namespace QUA_2475_designtest
 				    
 				   if(activeAutomatictest)
 				   {
+				   	NextAutomaticTest();
 				   }
 		     }
 		}
@@ -1458,6 +1466,81 @@ namespace QUA_2475_designtest
 			}
 		}
 		
+		// starts the automatic test of all selected tests
+		private void B_test_TESTALL_Click(object sender, System.EventArgs e)
+		{
+			if(!activeTest)
+			{
+			 	for(uint cnt = 0; cnt < NrOfTests; cnt++)
+			 	{
+					TestIsUntested(cnt);
+					TestResult[cnt] = false;
+			 	}
+				testcnt = 0;
+				activeAutomatictest = true;
+				NextAutomaticTest();
+			}
+		}
+		
+		// stops the automatic test after the actual test
+		private void B_test_STOP_Click(object sender, System.EventArgs e)
+		{
+			activeAutomatictest = false;
+		}
+		
+		// calls the next selected test, after the last one the board is counted
+		private void NextAutomaticTest()
+		{
+			while(testcnt < NrOfTests && !TestCheckBoxes[testcnt].Checked)
+			{
+				testcnt++;
+			}
+			progressBar1.Value = (int)testcnt * progressBar1.Maximum / NrOfTests;
+			if(testcnt < NrOfTests)
+			{
+				CallTestRoutine(testcnt);
+				testcnt++;
+				return;
+			}
+			activeAutomatictest = false;
+			bool selected = false;
+			bool passed = true;
+			for(uint cnt = 0; cnt < NrOfTests; cnt++)
+			{
+				if(TestCheckBoxes[cnt].Checked)
+				{
+					selected = true;
+					passed = passed && TestResult[cnt];
+				}
+			}
+			if(selected)
+			{
+				L_stats_numbertotal.Text = TotalTestNumber.ToString();
+				TotalTestNumber++;
+				if(passed)
+				{
+					L_stats_numberpassed.Text = TotalPassedNumber.ToString();
+					TotalPassedNumber++;
+				}
+				else
+				{
+					L_stats_numberfailed.Text = TotalFailedNumber.ToString();
+					TotalFailedNumber++;
+				}
+			}
+		}
+		
+		// sets the test statistics back to 0
+		private void B_conf_resettotal_Click(object sender, System.EventArgs e)
+		{
+			TotalTestNumber = 1;
+			TotalPassedNumber = 1;
+			TotalFailedNumber = 1;
+			L_stats_numbertotal.Text = "0";
+			L_stats_numberpassed.Text = "0";
+			L_stats_numberfailed.Text = "0";
+		}
+		
 		
 		// Callnotifier for the different test routines
 		private void CallTestRoutine(uint TestID)
@@ -1498,6 +1581,22 @@ namespace QUA_2475_designtest
 			TestTextBoxes[(int)TestType.EB_DIO]    = T_test_EB_DIO;
 			TestTextBoxes[(int)TestType.EB_AIO]    = T_test_EB_AIO;
 			TestTextBoxes[(int)TestType.EB_RLY]    = T_test_EB_RLY;
+			
+			TestCheckBoxes[(int)TestType.MB_LED]    = C_test_MB_LED;
+			TestCheckBoxes[(int)TestType.MB_EEPROM] = C_test_MB_EEPROM;
+			TestCheckBoxes[(int)TestType.ETH1]      = C_test_eth1;
+			TestCheckBoxes[(int)TestType.ETH0]      = C_test_eth0;
+			TestCheckBoxes[(int)TestType.CF]        = C_test_CF;
+			TestCheckBoxes[(int)TestType.USB]       = C_test_USB;
+			TestCheckBoxes[(int)TestType.MB_DIO]    = C_test_MB_DIO;
+			TestCheckBoxes[(int)TestType.MB_AIO]    = C_test_MB_AIO;
+			TestCheckBoxes[(int)TestType.MB_RLY]    = C_test_MB_RLY;
+			TestCheckBoxes[(int)TestType.CAN]       = C_test_CAN;
+			TestCheckBoxes[(int)TestType.EB_LED]    = C_test_EB_LED;
+			TestCheckBoxes[(int)TestType.EB_EEPROM] = C_test_EB_EEPROM;
+			TestCheckBoxes[(int)TestType.EB_DIO]    = C_test_EB_DIO;
+			TestCheckBoxes[(int)TestType.EB_AIO]    = C_test_EB_AIO;
+			TestCheckBoxes[(int)TestType.EB_RLY]    = C_test_EB_RLY;
 			//---------------------------------------------------------------
 			
 			TestResult[(int)TestType.MB_LED]    = false;
