@@ -149,6 +149,26 @@ namespace QUA_2475_designtest.Tests
 		}
 
 		[Fact]
+		public void TestSectionsSetup_TicksAndUnticksTheSections()
+		{
+			using (var board = new BoardWindow())
+			{
+				string[] rows = { "C_test_MB_LED", "C_test_MB_EEPROM", "C_test_eth1", "C_test_eth0", "C_test_CF", "C_test_USB", "C_test_MB_DIO",
+					"C_test_MB_AIO", "C_test_MB_RLY", "C_test_CAN", "C_test_EB_LED", "C_test_EB_EEPROM", "C_test_EB_DIO", "C_test_EB_AIO", "C_test_EB_RLY" };
+				System.Func<string> ticked = () => string.Concat(System.Array.ConvertAll(rows, row => board.Get<CheckBox>(row).Checked ? "x" : "."));
+				board.Get<TabControl>("tabControl1").SelectedIndex = 1;	// "Test Configuration"
+
+				board.Click("B_conf_addEB");
+				Assert.Equal("..........xxxxx", ticked());
+				board.Click("B_conf_addall");
+				board.Click("B_conf_removeMB");
+				Assert.Equal("..........xxxxx", ticked());
+				board.Click("B_conf_removeall");
+				Assert.Equal("...............", ticked());
+			}
+		}
+
+		[Fact]
 		public void Exit_StopsTheReceiveThreadAndClosesTheWindow()
 		{
 			using (var board = new BoardWindow())

@@ -1140,6 +1140,7 @@ namespace QUA_2475_designtest
             this.B_conf_addall.TabIndex = 0;
             this.B_conf_addall.Text = "Add all Tests";
             this.B_conf_addall.UseVisualStyleBackColor = true;
+            this.B_conf_addall.Click += new System.EventHandler(this.B_conf_addall_Click);
             // 
             // B_conf_removeall
             // 
@@ -1149,6 +1150,7 @@ namespace QUA_2475_designtest
             this.B_conf_removeall.TabIndex = 1;
             this.B_conf_removeall.Text = "Remove all Tests";
             this.B_conf_removeall.UseVisualStyleBackColor = true;
+            this.B_conf_removeall.Click += new System.EventHandler(this.B_conf_removeall_Click);
             // 
             // B_conf_addMB
             // 
@@ -1158,6 +1160,7 @@ namespace QUA_2475_designtest
             this.B_conf_addMB.TabIndex = 2;
             this.B_conf_addMB.Text = "Add all MB Tests";
             this.B_conf_addMB.UseVisualStyleBackColor = true;
+            this.B_conf_addMB.Click += new System.EventHandler(this.B_conf_addMB_Click);
             // 
             // B_conf_removeMB
             // 
@@ -1177,6 +1180,7 @@ namespace QUA_2475_designtest
             this.B_conf_addEB.TabIndex = 4;
             this.B_conf_addEB.Text = "Add all EB Tests";
             this.B_conf_addEB.UseVisualStyleBackColor = true;
+            this.B_conf_addEB.Click += new System.EventHandler(this.B_conf_addEB_Click);
             // 
             // B_conf_removeEB
             // 
@@ -1186,6 +1190,7 @@ namespace QUA_2475_designtest
             this.B_conf_removeEB.TabIndex = 5;
             this.B_conf_removeEB.Text = "Remove all EB Tests";
             this.B_conf_removeEB.UseVisualStyleBackColor = true;
+            this.B_conf_removeEB.Click += new System.EventHandler(this.B_conf_removeEB_Click);
             // 
             // G_conf_stat
             // 
@@ -1298,6 +1303,36 @@ namespace QUA_2475_designtest
 		}
 		private void B_conf_removeMB_Click(object sender, EventArgs e)
 		{
+			SelectTests(TestType.MB_LED, TestType.CAN, false);
+		}
+		private void B_conf_addMB_Click(object sender, System.EventArgs e)
+		{
+			SelectTests(TestType.MB_LED, TestType.CAN, true);
+		}
+		private void B_conf_removeEB_Click(object sender, System.EventArgs e)
+		{
+			SelectTests(TestType.EB_LED, TestType.EB_RLY, false);
+		}
+		private void B_conf_addEB_Click(object sender, System.EventArgs e)
+		{
+			SelectTests(TestType.EB_LED, TestType.EB_RLY, true);
+		}
+		private void B_conf_removeall_Click(object sender, System.EventArgs e)
+		{
+			SelectTests(TestType.MB_LED, TestType.EB_RLY, false);
+		}
+		private void B_conf_addall_Click(object sender, System.EventArgs e)
+		{
+			SelectTests(TestType.MB_LED, TestType.EB_RLY, true);
+		}
+		
+		// ticks or unticks the tests from FirstTest to LastTest for the automatic test
+		private void SelectTests(TestType FirstTest, TestType LastTest, bool selected)
+		{
+			for(int cnt = (int)FirstTest; cnt <= (int)LastTest; cnt++)
+			{
+				TestCheckBoxes[cnt].Checked = selected;
+			}
 		}
     		private void TestIsUntested(uint TestID)
 		{
