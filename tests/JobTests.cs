@@ -3,6 +3,7 @@
 
 namespace QUA_2475_designtest.Tests
 {
+	using System.Diagnostics;
 	using System.Threading;
 	using System.Windows.Forms;
 	using Xunit;
@@ -171,12 +172,46 @@ namespace QUA_2475_designtest.Tests
 		[Fact]
 		public void Exit_StopsTheReceiveThreadAndClosesTheWindow()
 		{
+			System.Func<mainWindow, Thread> receiverOf = window => (Thread)typeof(mainWindow).GetField("com1GetMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(window);
 			using (var board = new BoardWindow())
 			{
-				var receiver = (Thread)typeof(mainWindow).GetField("com1GetMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(board.Window);
+				var receiver = receiverOf(board.Window);
 				board.Click("exit");
 				Assert.True(board.Window.IsDisposed);
 				Assert.True(receiver.Join(2000));
+			}
+			using (var board = new BoardWindow())	// closed as by the title bar's close button
+			{
+				var receiver = receiverOf(board.Window);
+				board.Window.Close();
+				Assert.True(receiver.Join(2000));
+			}
+			using (var board = new BoardWindow())	// the program itself, left while CAN waits for its timeout
+			{
+				System.Func<string, string> at = name =>
+				{
+					var control = board.Get<Control>(name);
+					var point = board.Window.PointToClient(control.PointToScreen(new System.Drawing.Point(control.Width / 2, control.Height / 2)));
+					return point.X + " " + point.Y;
+				};
+				string can = at("B_test_CAN"), exit = at("exit");
+				board.Click("exit");
+				BoardWindow.WaitFor(() => false, 0.5);	// its window goes
+				var program = Process.Start(new ProcessStartInfo("mono", typeof(mainWindow).Assembly.Location) { UseShellExecute = false });
+				try
+				{
+					var search = Process.Start(new ProcessStartInfo("xdotool", "search --sync --onlyvisible --name \"Design test application for QUA_2475\"")
+						{ UseShellExecute = false, RedirectStandardOutput = true });
+					string window = search.StandardOutput.ReadLine();
+					Process.Start("xdotool", "sleep 1 mousemove --window " + window + " " + can + " click 1 sleep 1 mousemove --window " + window + " " + exit + " click 1").WaitForExit();
+					Assert.True(program.WaitForExit(5000));
+					Assert.Equal(0, program.ExitCode);
+				}
+				finally
+				{
+					if (!program.HasExited)
+						program.Kill();
+				}
 			}
 		}
 	}

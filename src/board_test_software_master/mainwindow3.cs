@@ -1268,6 +1268,7 @@ namespace QUA_2475_designtest
             this.Controls.Add(this.exit);
             this.Name = "mainWindow";
             this.Text = "Design test application for QUA_2475";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.mainWindow_FormClosed);
             this.G_Tester.ResumeLayout(false);
             this.G_Tester.PerformLayout();
             this.tabControl1.ResumeLayout(false);
@@ -1291,6 +1292,12 @@ namespace QUA_2475_designtest
 			Master_receiveMessages = false;	
 			Close();
 			
+		}
+		
+		// the window is also closed without the exit button: stop the receive thread
+		private void mainWindow_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+			Master_receiveMessages = false;
 		}
         
 		private void TimeoutThread()
@@ -1585,6 +1592,7 @@ namespace QUA_2475_designtest
 			{
 				actualTest = TestID;
 				TestTimeoutThread = new Thread(new ThreadStart(TimeoutThread));
+				TestTimeoutThread.IsBackground = true;	// a closed window ends the program without waiting for the timeout
 				TestTimeoutThread.Start();
 				activeTest = true;
 				com1.Write(TestCallCommands[actualTest]);
