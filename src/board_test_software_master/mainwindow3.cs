@@ -1343,21 +1343,21 @@ namespace QUA_2475_designtest
 		}
     		private void TestIsUntested(uint TestID)
 		{
-			TestTextBoxes[(int)TestID].Text = "untested";
-			TestTextBoxes[(int)TestID].BackColor = Color.White;
+			TestTextBoxes[TestID].Text = "untested";
+			TestTextBoxes[TestID].BackColor = Color.White;
 		}
 		private void TestIsActive(uint TestID)
 		{
-			TestTextBoxes[(int)TestID].Text = "Active";
-			TestTextBoxes[(int)TestID].BackColor = Color.Yellow;
+			TestTextBoxes[TestID].Text = "Active";
+			TestTextBoxes[TestID].BackColor = Color.Yellow;
 			
 		}
 		private void TestIsPassed(uint TestID)
 		{
 			
 			TestTimeoutThread.Abort();
-			TestTextBoxes[(int)TestID].Text = "Passed";
-			TestTextBoxes[(int)TestID].BackColor = Color.Green;
+			TestTextBoxes[TestID].Text = "Passed";
+			TestTextBoxes[TestID].BackColor = Color.Green;
 			if(activeAutomatictest)
 			{
 				NextAutomaticTest();
@@ -1367,8 +1367,8 @@ namespace QUA_2475_designtest
 		{
 			
 			TestTimeoutThread.Abort();
-			TestTextBoxes[(int)TestID].Text = "Failed";
-			TestTextBoxes[(int)TestID].BackColor = Color.Red;
+			TestTextBoxes[TestID].Text = "Failed";
+			TestTextBoxes[TestID].BackColor = Color.Red;
 			if(activeAutomatictest)
 			{
 				NextAutomaticTest();
@@ -1378,8 +1378,8 @@ namespace QUA_2475_designtest
 		{
 			
 			TestTimeoutThread.Abort();
-			TestTextBoxes[(int)TestID].Text = "unavailable";
-			TestTextBoxes[(int)TestID].BackColor = Color.CornflowerBlue;
+			TestTextBoxes[TestID].Text = "unavailable";
+			TestTextBoxes[TestID].BackColor = Color.CornflowerBlue;
 			if(activeAutomatictest)
 			{
 				NextAutomaticTest();
@@ -1387,7 +1387,7 @@ namespace QUA_2475_designtest
 		}
 		private void TestIsTimeout(uint TestID)
 		{
-		     if(TestTextBoxes[(int)TestID].InvokeRequired)
+		     if(TestTextBoxes[TestID].InvokeRequired)
 		     {
 		    		TestIsTimeoutCallback d = new TestIsTimeoutCallback(TestIsTimeout);
 		    		this.Invoke(d, new object[] {TestID});
@@ -1395,8 +1395,8 @@ namespace QUA_2475_designtest
 		     else
 		     {
 
-				    TestTextBoxes[(int)TestID].Text = "Timeout";
-				    TestTextBoxes[(int)TestID].BackColor = Color.DarkOrange;
+				    TestTextBoxes[TestID].Text = "Timeout";
+				    TestTextBoxes[TestID].BackColor = Color.DarkOrange;
 				    activeTest = false;
 				    
 				   if(activeAutomatictest)
