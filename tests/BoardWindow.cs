@@ -15,12 +15,12 @@ namespace QUA_2475_designtest.Tests
 
 		public BoardWindow(string boardOptions = "")
 		{
-			string stubs = AppDomain.CurrentDomain.BaseDirectory;
-			while (!Directory.Exists(Path.Combine(stubs, "stubs")))
-				stubs = Path.GetDirectoryName(stubs);
+			string root = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(root, "stubs")))
+				root = Path.GetDirectoryName(root);
 			string port = Path.Combine(folder, "port");
 			Directory.CreateDirectory(folder);
-			board = Process.Start(new ProcessStartInfo("python3", Path.Combine(stubs, "stubs", "board.py") + " " + port + " " + boardOptions)
+			board = Process.Start(new ProcessStartInfo("python3", Path.Combine(root, "stubs", "board.py") + " " + port + " " + boardOptions)
 				{ UseShellExecute = false, RedirectStandardInput = true });
 			Assert.True(WaitFor(() => File.Exists(port), 10), "the board stand-in did not start");
 			Environment.SetEnvironmentVariable("QUA_2475_PORT", port);

@@ -1,4 +1,4 @@
-// One test per job of ../shared/JOBS.md, through the shown window and the board stand-in.
+// One test per job that the program offers its user, through the shown window and the board stand-in.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace QUA_2475_designtest.Tests
