@@ -1,4 +1,4 @@
-// One test per job that the program offers its user, through the shown window and the board stand-in.
+// Tests of what the tester does with the main window, through the shown window and the board stand-in.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace QUA_2475_designtest.Tests
@@ -8,7 +8,7 @@ namespace QUA_2475_designtest.Tests
 	using System.Windows.Forms;
 	using Xunit;
 
-	public class JobTests
+	public class MainWindowTests
 	{
 		[Fact]
 		public void Start_OpensThePortAndShowsWhatTheBoardSends()
