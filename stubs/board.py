@@ -3,7 +3,8 @@
 
 Plays the console on a pseudo-terminal whose slave is linked at PORT (give that path to the
 program as QUA_2475_PORT). Each command, ended by "\\r", is echoed; "ledtest 2", "eeprom 2" and
-"dio 2" are answered "<name> test: \\tPASSED", or "<name> test: \\t FAILED" when named with --fail;
+"dio 2" are answered "<name> test: \\tPASSED", or "<name> test: \\t FAILED" when named with --fail,
+the result written a moment after the name, while the board runs the test;
 an empty or unknown command gets only the prompt. Lines typed on stdin are sent as board output,
 but for "--fail NAME", which makes that test fail from then on.
 """
@@ -11,6 +12,7 @@ import argparse
 import os
 import select
 import sys
+import time
 import tty
 
 TESTS = {"ledtest 2": "led", "eeprom 2": "eeprom", "dio 2": "dio"}
@@ -48,7 +50,8 @@ while True:
             answer = line + "\n\r"
             name = TESTS.get(line.strip())
             if name:
-                result = "\t FAILED" if name in options.fail else "\tPASSED"
-                answer += name.upper() + " test: " + result + "\n\r"
+                os.write(master, (answer + name.upper() + " test: ").encode())
+                time.sleep(0.1)  # the test runs
+                answer = ("\t FAILED" if name in options.fail else "\tPASSED") + "\n\r"
             os.write(master, (answer + PROMPT).encode())
             line = ""

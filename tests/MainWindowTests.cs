@@ -52,7 +52,7 @@ namespace QUA_2475_designtest.Tests
 				board.Click("B_test_MB_EEPROM");	// ignored: LED is active
 				Assert.Equal("Active", board.Text("T_test_MB_LED"));
 				Assert.Equal(System.Drawing.Color.Yellow, board.Get<TextBox>("T_test_MB_LED").BackColor);
-				Assert.True(board.BoxShows("T_test_MB_LED", "Passed"));
+				Assert.True(board.BoxShows("T_test_MB_LED", "Passed"));	// the board writes "\tPASSED" a moment after "LED test: "
 				Assert.Equal(System.Drawing.Color.Green, board.Get<TextBox>("T_test_MB_LED").BackColor);
 				Assert.Equal("untested", board.Text("T_test_MB_EEPROM"));
 				Assert.DoesNotContain("eeprom 2", board.Text("T_MasterOutput"));

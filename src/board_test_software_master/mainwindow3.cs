@@ -127,6 +127,7 @@ namespace QUA_2475_designtest
 		private uint TotalFailedNumber = 1;
 		private uint testcnt = 0;
 		private string MasterInputString;                            // Input String for serial port
+		private string SlaveAnswer = "";                             // text received since the actual test was called
 		private bool Master_receiveMessages = true;                  // answer thread active (true = yes)
 		private bool activeTest = false;                             // test is running at the moment
 
@@ -1595,6 +1596,7 @@ namespace QUA_2475_designtest
 				TestTimeoutThread.IsBackground = true;	// a closed window ends the program without waiting for the timeout
 				TestTimeoutThread.Start();
 				activeTest = true;
+				SlaveAnswer = "";
 				com1.Write(TestCallCommands[actualTest]);
 				TestIsActive(actualTest);
 			}
@@ -1718,13 +1720,14 @@ namespace QUA_2475_designtest
            }
            else
            {
-        	  if(text.LastIndexOf("test: \tPASSED") != (-1))
+        	  SlaveAnswer = SlaveAnswer + text;	// the answer can arrive in several parts
+        	  if(SlaveAnswer.LastIndexOf("test: \tPASSED") != (-1))
 				{
 					activeTest = false;
 					TestResult[actualTest] = true;
 					TestIsPassed(actualTest);
 				}
-        	  if(text.LastIndexOf("test: \t FAILED") != (-1))
+        	  if(SlaveAnswer.LastIndexOf("test: \t FAILED") != (-1))
 				{
 					activeTest = false;
 					TestResult[actualTest] = false;
