@@ -179,6 +179,7 @@ namespace QUA_2475_designtest.Tests
 				board.Click("exit");
 				Assert.True(board.Window.IsDisposed);
 				Assert.True(receiver.Join(2000));
+				Assert.False(((System.IO.Ports.SerialPort)typeof(mainWindow).GetField("com1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(board.Window)).IsOpen);
 			}
 			using (var board = new BoardWindow())	// closed as by the title bar's close button
 			{

@@ -1779,6 +1779,7 @@ namespace QUA_2475_designtest
 	     			}
 				Thread.Sleep(10);
 			  }
+			com1.Close();	// receiving has stopped: release the port
 		}
 		private delegate void AddSlaveTextCallback(string text);
 		private delegate void CheckForSlaveKeywordCallback(string text); // parse for test keywords (PASSED / FAILED) and set test parameter
