@@ -172,14 +172,15 @@ namespace QUA_2475_designtest.Tests
 		[Fact]
 		public void Exit_StopsTheReceiveThreadAndClosesTheWindow()
 		{
-			System.Func<mainWindow, Thread> receiverOf = window => (Thread)typeof(mainWindow).GetField("com1GetMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(window);
+			System.Func<mainWindow, string, object> fieldOf = (window, name) => typeof(mainWindow).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(window);
+			System.Func<mainWindow, Thread> receiverOf = window => (Thread)fieldOf(window, "com1GetMessage");
 			using (var board = new BoardWindow())
 			{
 				var receiver = receiverOf(board.Window);
 				board.Click("exit");
 				Assert.True(board.Window.IsDisposed);
 				Assert.True(receiver.Join(2000));
-				Assert.False(((System.IO.Ports.SerialPort)typeof(mainWindow).GetField("com1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(board.Window)).IsOpen);
+				Assert.False(((System.IO.Ports.SerialPort)fieldOf(board.Window, "com1")).IsOpen);
 			}
 			using (var board = new BoardWindow())	// closed as by the title bar's close button
 			{
